@@ -1,0 +1,7 @@
+namespace PELBEDOR.SDO
+{
+    public class IssueUndoCardSDO
+    {
+        public string CardCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace PELBEDOR.SDO
+{
+    public class PelbedorLinkAccountUnlinkSDO
+    {
+        public long LinkAccountId { get; set; }
+    }
+}

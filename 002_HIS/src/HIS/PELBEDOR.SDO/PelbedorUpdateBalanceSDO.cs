@@ -1,0 +1,18 @@
+namespace PELBEDOR.SDO
+{
+    public class PelbedorUpdateBalanceSDO
+    {
+        public string AccountCode { get; set; }
+
+        public string CardCode { get; set; }
+
+        public string ServiceCode { get; set; }
+
+        public string BranchCode { get; set; }
+
+        public string CheckSumData { get; set; }
+        public string ClientRequestId { get; set; }
+
+        public decimal? BankBalance { get; set; }
+    }
+}
